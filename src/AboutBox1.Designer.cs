@@ -828,8 +828,7 @@ namespace Universe___EV_Launcher
             // 
             // AboutBox1
             // 
-            global::System.Drawing.SizeF autoScaleDimensions = new global::System.Drawing.SizeF(6f, 13f);
-            AutoScaleDimensions = autoScaleDimensions;
+            AutoScaleDimensions = new global::System.Drawing.SizeF(6f, 13f);
             AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             CancelButton = OKButton;
             ClientSize = new global::System.Drawing.Size(196, 150);
